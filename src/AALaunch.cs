@@ -148,6 +148,8 @@ namespace AppAdmin
         /// <param name="e"></param>
         private void AALaunch_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // 下のApplication.Exitは(Monoでは)このフォームに再びFormClosingを送るので、処理は一度だけにする
+            this.FormClosing -= this.AALaunch_FormClosing;
             // sysconfig
             CommonClasses.XMLSysConfigs.SetView = this.LaunchView.View;
             CommonClasses.XMLSysConfigs.WindowState = this.WindowState;

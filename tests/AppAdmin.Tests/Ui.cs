@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AppAdmin.Tests
+{
+    /// <summary>
+    /// Runs a test on a UI thread of its own against an emptied data folder, and answers the
+    /// modal windows it opens: message boxes are read and answered, other modal forms get the
+    /// queued steps, one a timer tick.
+    /// </summary>
+    static class Ui
+    {
+        public static List<string> Messages;
+        public static Queue<DialogResult> Answers;
+        public static Queue<Action<Form>> Steps;
+        static bool busy;
+        static Exception stepError;
+
+        public static string Recovery
+        {
+            get { return Application.StartupPath + "\\Recovery"; }
+        }
+
+        public static void Run(Action body)
+        {
+            foreach (string path in new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog, Recovery })
+            {
+                File.Delete(path);
+            }
+            CommonClasses.XMLSysConfigs = new XMLSysConfigs();
+            CommonClasses.XMLListConfigs = new List<XMLListConfig>();
+            CommonClasses.Password = null;
+            CommonClasses.AccessGranted = false;
+            Messages = new List<string>();
+            Answers = new Queue<DialogResult>();
+            Steps = new Queue<Action<Form>>();
+            stepError = null;
+
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += Tick;
+                timer.Start();
+                try
+                {
+                    body();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    form.Dispose();
+                }
+                timer.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(60000))
+            {
+                throw new TimeoutException("the UI thread did not finish");
+            }
+            error = stepError ?? error;
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        static void Tick(object sender, EventArgs e)
+        {
+            List<Form> forms = Application.OpenForms.Cast<Form>().ToList();
+            Form box = forms.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+            if (box != null)
+            {
+                Answer(box);
+                return;
+            }
+            Form top = forms.LastOrDefault(f => f.Modal && f.Visible);
+            if (busy || Steps.Count == 0 || top == null)
+            {
+                return;
+            }
+            busy = true;
+            try
+            {
+                Steps.Dequeue()(top);
+            }
+            catch (Exception error)
+            {
+                stepError = stepError ?? error;
+                Steps.Clear();
+                top.Close();
+            }
+            busy = false;
+        }
+
+        static void Answer(Form box)
+        {
+            Button[] buttons = (Button[])Field(box, "buttons");
+            if (buttons == null || buttons.All(b => b == null))
+            {
+                return;
+            }
+            Messages.Add(box.Text + ": " + Field(box, "msgbox_text"));
+            DialogResult want = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            Button button = buttons.FirstOrDefault(b => b != null && b.DialogResult == want) ?? buttons.First(b => b != null);
+            button.PerformClick();
+        }
+
+        public static object Field(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    return field.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>Calls a protected On... method, as the window would on user input.</summary>
+        public static void Raise(object target, string method, EventArgs e)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks a button, or a menu or context menu item, found by its Name.</summary>
+        public static void Click(Control parent, string name)
+        {
+            Control[] controls = parent.Controls.Find(name, true);
+            if (controls.Length > 0)
+            {
+                ((Button)controls[0]).PerformClick();
+                return;
+            }
+            foreach (Control control in All(parent))
+            {
+                ToolStrip strip = control as ToolStrip ?? control.ContextMenuStrip;
+                ToolStripItem[] items = strip == null ? new ToolStripItem[0] : strip.Items.Find(name, true);
+                if (items.Length > 0)
+                {
+                    items[0].PerformClick();
+                    return;
+                }
+            }
+            throw new ArgumentException("no control or menu item named " + name);
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in All(child))
+                {
+                    yield return grandchild;
+                }
+            }
+        }
+
+        /// <summary>Saves the settings through the Control Center, as on a first start.</summary>
+        public static void Setup(string password, Action<AACtrlCnt> configure)
+        {
+            using (AACtrlCnt center = new AACtrlCnt())
+            {
+                center.Show();
+                Find<TextBox>(center, "pw_setting_text1").Text = password;
+                Find<TextBox>(center, "pw_setting_text2").Text = password;
+                if (configure != null)
+                {
+                    configure(center);
+                }
+                Click(center, "btn_All_save");
+                center.Close();
+            }
+            CommonClasses.Password = null;
+        }
+    }
+}

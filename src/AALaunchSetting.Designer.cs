@@ -178,6 +178,7 @@ namespace AppAdmin
             this.btn_open_ico.TabIndex = 7;
             this.btn_open_ico.Text = "...";
             this.btn_open_ico.UseVisualStyleBackColor = true;
+            this.btn_open_ico.Click += new System.EventHandler(this.btn_open_ico_Click);
             // 
             // tb_OrgIconPath
             // 
@@ -238,7 +239,6 @@ namespace AppAdmin
             // btn_save
             // 
             this.btn_save.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.btn_save.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btn_save.Location = new System.Drawing.Point(306, 3);
             this.btn_save.Name = "btn_save";
             this.btn_save.Size = new System.Drawing.Size(75, 23);

@@ -63,6 +63,9 @@ namespace AppAdmin
                 tb_Memo.Text = "NOT_WROTE_MEMO";
             }
 
+            //入力が揃ったときだけ閉じる (足りなければダイアログを開いたまま入力させる)
+            DialogResult = DialogResult.OK;
+
         }
 
         private void btn_open_file_Click(object sender, EventArgs e)
@@ -76,6 +79,14 @@ namespace AppAdmin
                 }
 
                 tb_Path.Text = open_file.FileName;
+            }
+        }
+
+        private void btn_open_ico_Click(object sender, EventArgs e)
+        {
+            if (open_ico.ShowDialog() == DialogResult.OK)
+            {
+                tb_OrgIconPath.Text = open_ico.FileName;
             }
         }
 

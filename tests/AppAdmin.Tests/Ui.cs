@@ -21,7 +21,7 @@ namespace AppAdmin.Tests
         public static List<string> Messages;
         public static Queue<DialogResult> Answers;
         public static Queue<Action<Form>> Steps;
-        static bool busy;
+        static HashSet<Form> stepping = new HashSet<Form>();
         static Exception stepError;
 
         public static string Recovery
@@ -54,6 +54,10 @@ namespace AppAdmin.Tests
                 try
                 {
                     body();
+                    if (Steps.Count > 0)
+                    {
+                        throw new InvalidOperationException(Steps.Count + " queued step(s) found no window");
+                    }
                 }
                 catch (Exception e)
                 {
@@ -88,22 +92,28 @@ namespace AppAdmin.Tests
                 return;
             }
             Form top = forms.LastOrDefault(f => f.Modal && f.Visible);
-            if (busy || Steps.Count == 0 || top == null)
+            if (Steps.Count == 0 || top == null || stepping.Contains(top))
             {
                 return;
             }
-            busy = true;
-            try
+            // The step runs from the message loop, not inside this tick, so that the windows
+            // it opens are answered by the ticks of their own modal loops.
+            Action<Form> step = Steps.Dequeue();
+            stepping.Add(top);
+            top.BeginInvoke((MethodInvoker)delegate
             {
-                Steps.Dequeue()(top);
-            }
-            catch (Exception error)
-            {
-                stepError = stepError ?? error;
-                Steps.Clear();
-                top.Close();
-            }
-            busy = false;
+                try
+                {
+                    step(top);
+                }
+                catch (Exception error)
+                {
+                    stepError = stepError ?? error;
+                    Steps.Clear();
+                    top.Close();
+                }
+                stepping.Remove(top);
+            });
         }
 
         static void Answer(Form box)
@@ -154,6 +164,14 @@ namespace AppAdmin.Tests
             Control[] controls = parent.Controls.Find(name, true);
             if (controls.Length > 0)
             {
+                // A button on a hidden tab page can't be clicked: bring its page forward first.
+                for (Control page = controls[0]; page != null; page = page.Parent)
+                {
+                    if (page is TabPage)
+                    {
+                        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                    }
+                }
                 ((Button)controls[0]).PerformClick();
                 return;
             }
@@ -180,6 +198,19 @@ namespace AppAdmin.Tests
                     yield return grandchild;
                 }
             }
+        }
+
+        /// <summary>Picks a file in Mono's open file dialog.</summary>
+        public static void Choose(Form dialog, string path)
+        {
+            object files = Field(dialog, "owner");
+            ((ComboBox)Field(files, "fileNameComboBox")).Text = path;
+            ((Button)Field(files, "openSaveButton")).PerformClick();
+        }
+
+        public static bool Said(string text)
+        {
+            return Messages.Any(m => m.Contains(text));
         }
 
         /// <summary>Saves the settings through the Control Center, as on a first start.</summary>

@@ -29,16 +29,23 @@ namespace AppAdmin.Tests
             get { return Application.StartupPath + "\\Recovery"; }
         }
 
-        public static void Run(Action body)
+        /// <summary>
+        /// Runs body as a fresh start of the program: the shared state is new, and the data
+        /// folder is emptied unless keepData is set.
+        /// </summary>
+        public static void Run(Action body, bool keepData = false)
         {
-            foreach (string path in new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog, Recovery })
+            File.Delete(Recovery);
+            foreach (string path in new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog })
             {
-                File.Delete(path);
+                if (!keepData)
+                {
+                    File.Delete(path);
+                }
             }
-            CommonClasses.XMLSysConfigs = new XMLSysConfigs();
-            CommonClasses.XMLListConfigs = new List<XMLListConfig>();
-            CommonClasses.Password = null;
-            CommonClasses.AccessGranted = false;
+            NewStart();
+            // One launcher a process: the hotkey listeners of earlier launchers are gone with it.
+            typeof(KreisLibrary.KeybordCapture).GetField("KeyUp", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             Messages = new List<string>();
             Answers = new Queue<DialogResult>();
             Steps = new Queue<Action<Form>>();
@@ -80,6 +87,14 @@ namespace AppAdmin.Tests
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
+        }
+
+        static void NewStart()
+        {
+            CommonClasses.XMLSysConfigs = new XMLSysConfigs();
+            CommonClasses.XMLListConfigs = new List<XMLListConfig>();
+            CommonClasses.Password = null;
+            CommonClasses.AccessGranted = false;
         }
 
         static void Tick(object sender, EventArgs e)
@@ -125,7 +140,7 @@ namespace AppAdmin.Tests
             }
             Messages.Add(box.Text + ": " + Field(box, "msgbox_text"));
             DialogResult want = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
-            Button button = buttons.FirstOrDefault(b => b != null && b.DialogResult == want) ?? buttons.First(b => b != null);
+            Button button = buttons.FirstOrDefault(b => b != null && b.Text == want.ToString()) ?? buttons.First(b => b != null);
             button.PerformClick();
         }
 
@@ -175,17 +190,30 @@ namespace AppAdmin.Tests
                 ((Button)controls[0]).PerformClick();
                 return;
             }
-            foreach (Control control in All(parent))
+            Item(parent, name).PerformClick();
+        }
+
+        /// <summary>A menu or context menu item found by its Name.</summary>
+        public static ToolStripItem Item(Control parent, string name)
+        {
+            IEnumerable<ToolStrip> strips = All(parent).Select(c => c as ToolStrip ?? c.ContextMenuStrip).Where(s => s != null);
+            return strips.SelectMany(s => Items(s.Items)).First(i => i.Name == name);
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
             {
-                ToolStrip strip = control as ToolStrip ?? control.ContextMenuStrip;
-                ToolStripItem[] items = strip == null ? new ToolStripItem[0] : strip.Items.Find(name, true);
-                if (items.Length > 0)
+                yield return item;
+                ToolStripDropDownItem menu = item as ToolStripDropDownItem;
+                if (menu != null)
                 {
-                    items[0].PerformClick();
-                    return;
+                    foreach (ToolStripItem child in Items(menu.DropDownItems))
+                    {
+                        yield return child;
+                    }
                 }
             }
-            throw new ArgumentException("no control or menu item named " + name);
         }
 
         static IEnumerable<Control> All(Control parent)
@@ -228,7 +256,18 @@ namespace AppAdmin.Tests
                 Click(center, "btn_All_save");
                 center.Close();
             }
-            CommonClasses.Password = null;
+            NewStart();
+            Messages.Clear();
+        }
+
+        /// <summary>Starts at the password form and signs in, as Program.Main does.</summary>
+        public static AALaunch Login(string password)
+        {
+            AAMainForm main = new AAMainForm();
+            main.Show();
+            Find<TextBox>(main, "tb_password").Text = password;
+            Click(main, "btn_send");
+            return Open<AALaunch>();
         }
     }
 }

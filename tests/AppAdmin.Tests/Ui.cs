@@ -36,12 +36,9 @@ namespace AppAdmin.Tests
         public static void Run(Action body, bool keepData = false)
         {
             File.Delete(Recovery);
-            foreach (string path in new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog })
+            foreach (string path in keepData ? new string[0] : new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog })
             {
-                if (!keepData)
-                {
-                    File.Delete(path);
-                }
+                File.Delete(path);
             }
             NewStart();
             // One launcher a process: the hotkey listeners of earlier launchers are gone with it.

@@ -86,13 +86,6 @@ namespace AppAdmin.Tests
             });
         }
 
-        static void Fill(Form dialog, string name)
-        {
-            Ui.Find<TextBox>(dialog, "tb_Name").Text = name;
-            Ui.Find<TextBox>(dialog, "tb_Path").Text = "/" + name;
-            Ui.Click(dialog, "btn_save");
-        }
-
         [Fact]
         public void LaunchListAddEditRemoveClearAndMove()
         {
@@ -103,14 +96,10 @@ namespace AppAdmin.Tests
                 ListView list = Ui.Find<ListView>(center, "LaunchList");
                 // The menus click the launcher tab's buttons, which answer only on their own tab.
                 Ui.Find<TabControl>(center, "tabControl").SelectedTab = Ui.Find<TabPage>(center, "tabLaunch");
-                Ui.Steps.Enqueue(dialog =>
-                {
-                    Ui.Find<CheckBox>(dialog, "cb_not_close").Checked = true;
-                    Fill(dialog, "a");
-                });
-                Ui.Steps.Enqueue(dialog => Fill(dialog, "b"));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "a", true));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "b", false));
                 Ui.Click(center, "追加ToolStripMenuItem");
-                Ui.Steps.Enqueue(dialog => Fill(dialog, "c"));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "c", false));
                 Ui.Click(center, "参照の追加ToolStripMenuItem");
                 Assert.Equal(new[] { "a", "b", "c" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 
@@ -119,7 +108,7 @@ namespace AppAdmin.Tests
                 {
                     Assert.Equal("b", Ui.Find<TextBox>(dialog, "tb_Name").Text);
                     Assert.False(Ui.Find<CheckBox>(dialog, "cb_not_close").Enabled);
-                    Fill(dialog, "B");
+                    Ui.FillItem(dialog, "B", false);
                 });
                 Ui.Raise(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 list.Items[1].Selected = true;

@@ -89,14 +89,6 @@ namespace AppAdmin.Tests
             });
         }
 
-        static void Add(Form dialog, string name, bool more)
-        {
-            Ui.Find<CheckBox>(dialog, "cb_not_close").Checked = more;
-            Ui.Find<TextBox>(dialog, "tb_Name").Text = name;
-            Ui.Find<TextBox>(dialog, "tb_Path").Text = "/tmp";
-            Ui.Click(dialog, "btn_save");
-        }
-
         [Fact]
         public void AddedItemsAreSavedOnlyWhenAnsweredYesAndTheWindowOnEveryClose()
         {
@@ -104,8 +96,8 @@ namespace AppAdmin.Tests
             {
                 Ui.Setup("secret", null);
                 AALaunch launcher = Ui.Login("secret");
-                Ui.Steps.Enqueue(dialog => Add(dialog, "a", true));
-                Ui.Steps.Enqueue(dialog => Add(dialog, "b", false));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "a", true));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "b", false));
                 Ui.Click(launcher, "項目の追加ToolStripMenuItem");
                 ListView view = Ui.Find<ListView>(launcher, "LaunchView");
                 Assert.Equal(new[] { 0, 1 }, view.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
@@ -123,7 +115,7 @@ namespace AppAdmin.Tests
             {
                 AALaunch launcher = Ui.Login("secret");
                 Assert.Equal(View.SmallIcon, Ui.Find<ListView>(launcher, "LaunchView").View);
-                Ui.Steps.Enqueue(dialog => Add(dialog, "c", false));
+                Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "c", false));
                 Ui.Click(launcher, "項目の追加ToolStripMenuItem");
                 Ui.Answers.Enqueue(DialogResult.Yes);
                 launcher.Close();

@@ -257,6 +257,15 @@ namespace AppAdmin.Tests
             Messages.Clear();
         }
 
+        /// <summary>Fills an item dialog's name and path and saves it.</summary>
+        public static void FillItem(Form dialog, string name, bool more)
+        {
+            Find<CheckBox>(dialog, "cb_not_close").Checked = more;
+            Find<TextBox>(dialog, "tb_Name").Text = name;
+            Find<TextBox>(dialog, "tb_Path").Text = "/" + name;
+            Click(dialog, "btn_save");
+        }
+
         /// <summary>Starts at the password form and signs in, as Program.Main does.</summary>
         public static AALaunch Login(string password)
         {

@@ -35,6 +35,8 @@ namespace AppAdmin.Tests
         /// </summary>
         public static void Run(Action body, bool keepData = false)
         {
+            // The data folder is made as the program makes it, whatever ran before.
+            new AAMainForm().Dispose();
             File.Delete(Recovery);
             foreach (string path in keepData ? new string[0] : new[] { CommonClasses.configSys, CommonClasses.configList, CommonClasses.configCore, CommonClasses.configAtt, CommonClasses.configLog })
             {

@@ -499,6 +499,8 @@ namespace AppAdmin
         /// <param name="e"></param>
         private void 終了XToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // 先にこのウィンドウを閉じて、FormClosingで保存を確認してから終了する
+            this.Close();
             Application.Exit();
         }
 

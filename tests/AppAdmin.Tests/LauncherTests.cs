@@ -223,8 +223,22 @@ namespace AppAdmin.Tests
             Ui.Run(() =>
             {
                 Ui.Setup("secret", null);
-                AALaunch launcher = Ui.Login("secret");
-                Ui.Click(launcher, "終了XToolStripMenuItem");
+                AAMainForm main = new AAMainForm();
+                AALaunch launcher = null;
+                main.Shown += delegate
+                {
+                    Ui.Find<TextBox>(main, "tb_password").Text = "secret";
+                    Ui.Click(main, "btn_send");
+                    launcher = Ui.Open<AALaunch>();
+                    Ui.Steps.Enqueue(dialog => Ui.FillItem(dialog, "a", false));
+                    Ui.Click(launcher, "項目の追加ToolStripMenuItem");
+                    Ui.Answers.Enqueue(DialogResult.Yes);
+                    Ui.Click(launcher, "終了XToolStripMenuItem");
+                };
+                // As Program.Main runs it: the loop must end once the launcher has asked and saved.
+                Application.Run(main);
+                Assert.Single(Ui.Messages, m => m.Contains("ランチャーリストが変更されています、変更を保存しますか？"));
+                Assert.Equal("a", StoredList().Single().Name);
                 Assert.True(launcher.IsDisposed);
                 Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
                 Assert.Equal(launcher.Location, ((XMLSysConfigs)Serialize.BinaryDeserialize(CommonClasses.configSys)).WindowLocation);

@@ -48,6 +48,19 @@ namespace AppAdmin
 
             TimeEV_interval.Value = CommonClasses.XMLSysConfigs.TimeEV_Interval;
             lbl_keychar.Text = CommonClasses.XMLSysConfigs.KeyEV_keychar.ToString();
+            // 保存時にこのラジオボタンから読み戻すので、保存済みの修飾キーを表示しておく
+            switch (CommonClasses.XMLSysConfigs.KeyEV_extended)
+            {
+                case Keys.Control:
+                    cb_KeyEV_ctrl.Checked = true;
+                    break;
+                case Keys.Alt:
+                    cb_KeyEV_alt.Checked = true;
+                    break;
+                case Keys.Shift:
+                    cb_KeyEV_shift.Checked = true;
+                    break;
+            }
             AllowUsersList.Items.Clear();
 
             foreach (string item in CommonClasses.XMLSysConfigs.AllowUsers)

@@ -45,6 +45,25 @@ namespace AppAdmin.Tests
         }
 
         [Fact]
+        public void SavingAgainFromTheSettingButtonKeepsTheStoredKeyEVModifier()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Setup("secret", center =>
+                {
+                    Ui.Raise(Ui.Find<TextBox>(center, "KeyDetectBox"), "OnKeyDown", new KeyEventArgs(Keys.F9));
+                    Ui.Find<RadioButton>(center, "cb_KeyEV_ctrl").Checked = true;
+                });
+                AAMainForm main = new AAMainForm();
+                main.Show();
+                Ui.Find<TextBox>(main, "tb_password").Text = "secret";
+                Ui.Click(main, "btn_open_setting");
+                Ui.Click(Ui.Open<AACtrlCnt>(), "btn_All_save");
+                Assert.Equal(Keys.Control, ((XMLSysConfigs)Serialize.BinaryDeserialize(CommonClasses.configSys)).KeyEV_extended);
+            });
+        }
+
+        [Fact]
         public void SaveRefusesBadSettingsAndLeavesStoredOnesAsTheyWere()
         {
             Ui.Run(() =>

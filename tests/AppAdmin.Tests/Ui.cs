@@ -227,10 +227,12 @@ namespace AppAdmin.Tests
             }
         }
 
-        /// <summary>Picks a file in Mono's open file dialog.</summary>
+        /// <summary>Picks a file in Mono's open file dialog, whatever folder it opened on.</summary>
         public static void Choose(Form dialog, string path)
         {
             object files = Field(dialog, "owner");
+            object view = Field(files, "mwfFileView");
+            view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
             ((ComboBox)Field(files, "fileNameComboBox")).Text = path;
             ((Button)Field(files, "openSaveButton")).PerformClick();
         }

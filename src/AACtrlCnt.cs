@@ -308,8 +308,8 @@ namespace AppAdmin
             }
 
             KeysConverter kc = new KeysConverter();
-            // The label holds an upper-cased key name, which KeysConverter turns back into a Keys
-            // value. For example, pressing F5 shows "F5", which becomes Keys.F5.
+            // The label holds a Keys name, which KeysConverter turns back into a Keys value. For
+            // example, pressing F5 shows "F5", which becomes Keys.F5.
             CommonClasses.XMLSysConfigs.KeyEV_keychar = (Keys)kc.ConvertFromString(lbl_keychar.Text);
 
             // The decimal value is truncated to int. The control's default is 10 seconds.
@@ -573,9 +573,9 @@ namespace AppAdmin
 
         private void KeyDetectBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // Records the last key pressed, upper-cased. Modifiers are chosen separately with the
-            // radio buttons.
-            lbl_keychar.Text = e.KeyCode.ToString().ToUpper();
+            // Records the last key pressed by its Keys name. Modifiers are chosen separately with
+            // the radio buttons.
+            lbl_keychar.Text = e.KeyCode.ToString();
         }
 
         /// <summary>

@@ -515,7 +515,7 @@ namespace AppAdmin
 
             KeysConverter Converter = new KeysConverter();
             // The label text is parsed back into a Keys value. It holds either "None" or the
-            // uppercased key name set in key_detectBox_KeyDown, such as "F5". That is the form
+            // Keys name set in key_detectBox_KeyDown, such as "F5". That is the form
             // KeysConverter reads.
             CommonClasses.XMLSysConfigs.Hotkey = (Keys)Converter.ConvertFromString(this.lbl_hotkey.Text);
 
@@ -538,7 +538,7 @@ namespace AppAdmin
         {
             // Only the key code is kept. Modifiers pressed here are ignored, because they come
             // from the radio buttons instead.
-            this.lbl_hotkey.Text = e.KeyCode.ToString().ToUpper();
+            this.lbl_hotkey.Text = e.KeyCode.ToString();
         }
         #endregion
 

@@ -205,8 +205,8 @@ namespace AppAdmin
         }
 
         /// <summary>
-        /// The password, KeyEV and UserAuth checks all run before any setting is changed. If one
-        /// fails, the stored settings are left as they were.
+        /// The password, KeyEV, UserAuth and decoy checks all run before any setting is changed. If
+        /// one fails, the stored settings are left as they were.
         /// </summary>
         private void btn_All_save_Click(object sender, EventArgs e)
         {
@@ -241,17 +241,19 @@ namespace AppAdmin
 
             //偽装タイプ設定
             #region 偽装タイプ設定
+            // 認証タイプの確認が済むまで共有の設定には書かない
+            int dType;
             if (cb_dType_notepad.Checked)
             {
-                CommonClasses.XMLSysConfigs.dType = 1;
+                dType = 1;
             }
             else if (cb_dType_error.Checked)
             {
-                CommonClasses.XMLSysConfigs.dType = 2;
+                dType = 2;
             }
             else
             {
-                CommonClasses.XMLSysConfigs.dType = 0;
+                dType = 0;
             }
             #endregion
 
@@ -273,7 +275,7 @@ namespace AppAdmin
             {
                 // No auth type is accepted only when no decoy is used; the pair then becomes dType
                 // 0, pType 0.
-                if (CommonClasses.XMLSysConfigs.dType != 0)
+                if (dType != 0)
                 {
                     MessageBox.Show("偽装タイプが設定されているにも関わらず認証タイプが設定されていません。");
                     return;
@@ -283,6 +285,7 @@ namespace AppAdmin
                     CommonClasses.XMLSysConfigs.pType = 0;
                 }
             }
+            CommonClasses.XMLSysConfigs.dType = dType;
             #endregion
 
             //認証鍵、キー設定

@@ -210,6 +210,12 @@ namespace AppAdmin
             this.LaunchView.Items.Clear();
             this.LaunchView.Groups.Clear();
 
+            // 再読み込みでは前のイメージリストを解放してから作り直す
+            if (this.imageList_large != null)
+            {
+                this.imageList_large.Dispose();
+                this.imageList_small.Dispose();
+            }
             this.imageList_large = new ImageList();
             this.imageList_large.ImageSize = new Size(32, 32);
             this.imageList_large.ColorDepth = ColorDepth.Depth32Bit;

@@ -26,7 +26,7 @@ namespace AppAdmin
         {
             //連続した追加時にIFに使われるグループ名を保持していて、
             //さらにIFに使われるグループ名がデフォルトではない時
-            if (CurrentGroupName != "" | CurrentGroupName != "default")
+            if (CurrentGroupName != "" & CurrentGroupName != "default")
             {
                 //グループ名をリストボックスの中から検索して
                 int idx = GroupList.Items.IndexOf(CurrentGroupName);
@@ -143,7 +143,7 @@ namespace AppAdmin
                 if (cb_url.Checked == false)
                 {
                     //URLのチェックが外れたとき 再び空を入れる
-                    if (tb_Path.Text == "")
+                    if (tb_Path.Text == "http://")
                     {
                         tb_Path.Text = "";
                     }

@@ -71,7 +71,7 @@ namespace AppAdmin
             {
                 // When the file is missing or decryption fails, only a message is shown.
                 // XMLListConfigs keeps whatever it held before, and the list is loaded from it.
-                if ((File.Exists(CommonClasses.configList) == true))
+                if (File.Exists(CommonClasses.configList))
                 {
                     CommonClasses.XMLListConfigs = (List<XMLListConfig>)RijndealCrypto.RijndealDecrypt(CommonClasses.Password, CommonClasses.configList);
                 }
@@ -162,7 +162,7 @@ namespace AppAdmin
 
             // The list is encrypted back to disk only when something was added and the user
             // answers Yes. Otherwise the file on disk keeps its previous contents.
-            if ((this.Edited == true) && (MessageBox.Show("ランチャーリストが変更されています、変更を保存しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            if (this.Edited && (MessageBox.Show("ランチャーリストが変更されています、変更を保存しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
             {
                 // The saved list is rebuilt entirely from the view, so the on-screen order becomes
                 // the stored order. Items added since the last load are included.
@@ -267,11 +267,11 @@ namespace AppAdmin
         /// <summary>
         /// アイコン取得
         /// </summary>
-        /// <param name="NoOrgIcon"></param>
+        /// <param name="UseOrgIcon"></param>
         /// <param name="datapath"></param>
         /// <param name="iconpath"></param>
         /// <returns></returns>
-        private Icons GetIcons(bool NoOrgIcon, string datapath, string iconpath)
+        private Icons GetIcons(bool UseOrgIcon, string datapath, string iconpath)
         {
             // WinLogo is the fallback icon, and it is kept whenever extraction throws.
             Icon largeicon = SystemIcons.WinLogo;
@@ -281,7 +281,7 @@ namespace AppAdmin
             {
                 // When the flag is true, the icon comes from the separate icon path. Otherwise it
                 // comes from the target path, in large and small sizes.
-                if (NoOrgIcon)
+                if (UseOrgIcon)
                 {
                     largeicon = Icon.ExtractAssociatedIcon(iconpath);
                     smallicon = Icon.ExtractAssociatedIcon(iconpath);
@@ -324,8 +324,7 @@ namespace AppAdmin
                 return;
             }
 
-            ListViewItem item = new ListViewItem();
-            item = this.LaunchView.SelectedItems[0];
+            ListViewItem item = this.LaunchView.SelectedItems[0];
             // Sub-item 4 is the memo column.
             this.lbl_Memo.Text = item.SubItems[4].Text;
         }
@@ -390,8 +389,7 @@ namespace AppAdmin
                 return;
             }
 
-            ListViewItem item = new ListViewItem();
-            item = this.LaunchView.SelectedItems[0];
+            ListViewItem item = this.LaunchView.SelectedItems[0];
 
             try
             {
@@ -454,8 +452,7 @@ namespace AppAdmin
                 // gets index 4 + 1 = 5. Both image lists must grow together for that index to show
                 // the right icon in every view.
                 int i = imageList_large.Images.Count;
-                Icons icons = new Icons();
-                icons = GetIcons(bool.Parse(options.item.SubItems[2].Text), options.item.SubItems[1].Text, options.item.SubItems[3].Text);
+                Icons icons = GetIcons(bool.Parse(options.item.SubItems[2].Text), options.item.SubItems[1].Text, options.item.SubItems[3].Text);
                 this.imageList_large.Images.Add(icons.Large);
                 this.imageList_small.Images.Add(icons.Small);
                 options.item.ImageIndex = i;

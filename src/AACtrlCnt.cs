@@ -110,11 +110,10 @@ namespace AppAdmin
             {
                 try
                 {
-                    List<AttributesFiles> sfa = new List<AttributesFiles>();
                     // The attribute list is decrypted with a fixed key, not the user's password,
                     // so it can still be read after the password changes. FH_FileSave must use the
                     // same key.
-                    sfa = (List<AttributesFiles>)RijndealCrypto.RijndealDecrypt("ATT_KEY_PLACEHOLDER", CommonClasses.configAtt);
+                    List<AttributesFiles> sfa = (List<AttributesFiles>)RijndealCrypto.RijndealDecrypt("ATT_KEY_PLACEHOLDER", CommonClasses.configAtt);
 
                     foreach (AttributesFiles item in sfa)
                     {
@@ -167,7 +166,7 @@ namespace AppAdmin
                 {
                     if (sr != null)
                     {
-                        ((IDisposable)sr).Dispose();
+                        sr.Dispose();
                     }
                 }
 

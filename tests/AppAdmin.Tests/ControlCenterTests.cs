@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AppAdmin.Tests
 {
-    /// <summary>J2 saving the settings, J9 the launcher list, J11 the log tab.</summary>
+    /// <summary>Saving the settings, the launcher list and the log tab.</summary>
     public class ControlCenterTests
     {
         [Fact]

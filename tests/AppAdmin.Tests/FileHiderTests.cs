@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AppAdmin.Tests
 {
-    /// <summary>J10 FileHider in the Control Center.</summary>
+    /// <summary>FileHider in the Control Center.</summary>
     public class FileHiderTests
     {
         static string[] Names(ListView list)

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace AppAdmin.Tests
 {
-    /// <summary>J5 to J7 the launcher window, J12 help, J13 exit.</summary>
+    /// <summary>The launcher window, help and exit.</summary>
     public class LauncherTests
     {
         static XMLListConfig Entry(string name, string path, string memo, string group)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AppAdmin.Tests
 {
-    /// <summary>J1 start, J3 password form, J4 decoy and reveal.</summary>
+    /// <summary>Start, the password form, the decoy and its reveal.</summary>
     public class StartTests
     {
         [Fact]

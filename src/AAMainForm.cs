@@ -97,7 +97,7 @@ namespace AppAdmin
 
         private bool Verification()
         {
-            bool flag = false;
+            bool verified = false;
 
             try
             {
@@ -115,7 +115,7 @@ namespace AppAdmin
                 //グローバル変数にパスワードを格納する
                 CommonClasses.Password = tb_password.Text;
 
-                flag = true;
+                verified = true;
             }
             catch (Exception)
             {
@@ -132,13 +132,13 @@ namespace AppAdmin
                     Application.Exit();
                 }
 
-                flag = false;
+                verified = false;
 
             }
 
             tb_password.Clear();
 
-            return flag;
+            return verified;
         }
 
         private void btn_send_Click(object sender, EventArgs e)
